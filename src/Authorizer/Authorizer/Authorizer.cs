@@ -5,7 +5,7 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
-namespace Quabeno.Authorizer.Authorizer {
+namespace Quabeno.Authorizer.Authorizer.V1 {
 
   #region Messages
   /// <summary>
@@ -30,7 +30,7 @@ namespace Quabeno.Authorizer.Authorizer {
     public static pbr::MessageDescriptor Descriptor {
       // The index must match this message's position in the descriptor's message list. Reordering
       // messages in the schema changes it.
-      get { return global::Quabeno.Authorizer.Authorizer.AuthorizerReflection.Descriptor.MessageTypes[7]; }
+      get { return global::Quabeno.Authorizer.Authorizer.V1.AuthorizerReflection.Descriptor.MessageTypes[7]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -68,10 +68,10 @@ namespace Quabeno.Authorizer.Authorizer {
 
     /// <summary>Field number for the "identity_context" field.</summary>
     public const int IdentityContextFieldNumber = 1;
-    private global::Quabeno.API.IdentityContext identityContext_;
+    private global::Quabeno.API.V1.IdentityContext identityContext_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-    public global::Quabeno.API.IdentityContext IdentityContext {
+    public global::Quabeno.API.V1.IdentityContext IdentityContext {
       get { return identityContext_; }
       set {
         identityContext_ = value;
@@ -106,10 +106,10 @@ namespace Quabeno.Authorizer.Authorizer {
 
     /// <summary>Field number for the "options" field.</summary>
     public const int OptionsFieldNumber = 4;
-    private global::Quabeno.Authorizer.Authorizer.QueryOptions options_;
+    private global::Quabeno.Authorizer.Authorizer.V1.QueryOptions options_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-    public global::Quabeno.Authorizer.Authorizer.QueryOptions Options {
+    public global::Quabeno.Authorizer.Authorizer.V1.QueryOptions Options {
       get { return options_; }
       set {
         options_ = value;
@@ -118,10 +118,10 @@ namespace Quabeno.Authorizer.Authorizer {
 
     /// <summary>Field number for the "policy_context" field.</summary>
     public const int PolicyContextFieldNumber = 5;
-    private global::Quabeno.API.PolicyContext policyContext_;
+    private global::Quabeno.API.V1.PolicyContext policyContext_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-    public global::Quabeno.API.PolicyContext PolicyContext {
+    public global::Quabeno.API.V1.PolicyContext PolicyContext {
       get { return policyContext_; }
       set {
         policyContext_ = value;
@@ -278,7 +278,7 @@ namespace Quabeno.Authorizer.Authorizer {
       // needed. A set field in other is never replaced wholesale.
       if (other.identityContext_ != null) {
         if (identityContext_ == null) {
-          IdentityContext = new global::Quabeno.API.IdentityContext();
+          IdentityContext = new global::Quabeno.API.V1.IdentityContext();
         }
         IdentityContext.MergeFrom(other.IdentityContext);
       }
@@ -292,13 +292,13 @@ namespace Quabeno.Authorizer.Authorizer {
       }
       if (other.options_ != null) {
         if (options_ == null) {
-          Options = new global::Quabeno.Authorizer.Authorizer.QueryOptions();
+          Options = new global::Quabeno.Authorizer.Authorizer.V1.QueryOptions();
         }
         Options.MergeFrom(other.Options);
       }
       if (other.policyContext_ != null) {
         if (policyContext_ == null) {
-          PolicyContext = new global::Quabeno.API.PolicyContext();
+          PolicyContext = new global::Quabeno.API.V1.PolicyContext();
         }
         PolicyContext.MergeFrom(other.PolicyContext);
       }
@@ -335,7 +335,7 @@ namespace Quabeno.Authorizer.Authorizer {
             // than replaced. This follows protobuf's rule that a later occurrence of a singular
             // message field merges with the earlier one.
             if (identityContext_ == null) {
-              IdentityContext = new global::Quabeno.API.IdentityContext();
+              IdentityContext = new global::Quabeno.API.V1.IdentityContext();
             }
             input.ReadMessage(IdentityContext);
             break;
@@ -351,14 +351,14 @@ namespace Quabeno.Authorizer.Authorizer {
           }
           case 34: {
             if (options_ == null) {
-              Options = new global::Quabeno.Authorizer.Authorizer.QueryOptions();
+              Options = new global::Quabeno.Authorizer.Authorizer.V1.QueryOptions();
             }
             input.ReadMessage(Options);
             break;
           }
           case 42: {
             if (policyContext_ == null) {
-              PolicyContext = new global::Quabeno.API.PolicyContext();
+              PolicyContext = new global::Quabeno.API.V1.PolicyContext();
             }
             input.ReadMessage(PolicyContext);
             break;
@@ -392,7 +392,7 @@ namespace Quabeno.Authorizer.Authorizer {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
       // Same rule as QueryRequest: this index tracks the message's position in the descriptor.
-      get { return global::Quabeno.Authorizer.Authorizer.AuthorizerReflection.Descriptor.MessageTypes[8]; }
+      get { return global::Quabeno.Authorizer.Authorizer.V1.AuthorizerReflection.Descriptor.MessageTypes[8]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -563,6 +563,952 @@ namespace Quabeno.Authorizer.Authorizer.V1 {
 
   }
 
+  /// <summary>
+  /// A policy's decision tree: the root path and, under Path, the decisions found below it.
+  /// </summary>
+  public sealed class DecisionTreeResponse : pb::IMessage<DecisionTreeResponse>, pb::IBufferMessage {
+    private static readonly pb::MessageParser<DecisionTreeResponse> _parser = new pb::MessageParser<DecisionTreeResponse>(() => new DecisionTreeResponse());
+    private pb::UnknownFieldSet _unknownFields;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pb::MessageParser<DecisionTreeResponse> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Quabeno.Authorizer.Authorizer.V1.AuthorizerReflection.Descriptor.MessageTypes[2]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    /// <summary>Constructor</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public DecisionTreeResponse() {
+    }
+
+    /// <summary>Copy constructor</summary>
+    /// <param name="other">The message to copy from</param>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public DecisionTreeResponse(DecisionTreeResponse other) : this() {
+      pathRoot_ = other.pathRoot_;
+      path_ = other.path_ != null ? other.path_.Clone() : null;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    /// <summary>Clone and return this message.</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public DecisionTreeResponse Clone() {
+      return new DecisionTreeResponse(this);
+    }
+
+    /// <summary>Field number for the "path_root" field.</summary>
+    public const int PathRootFieldNumber = 1;
+    private string pathRoot_ = "";
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public string PathRoot {
+      get { return pathRoot_; }
+      set {
+        pathRoot_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    /// <summary>Field number for the "path" field.</summary>
+    public const int PathFieldNumber = 3;
+    private global::Google.Protobuf.WellKnownTypes.Struct path_;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public global::Google.Protobuf.WellKnownTypes.Struct Path {
+      get { return path_; }
+      set {
+        path_ = value;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override bool Equals(object other) {
+      return Equals(other as DecisionTreeResponse);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool Equals(DecisionTreeResponse other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (PathRoot != other.PathRoot) return false;
+      if (!object.Equals(Path, other.Path)) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (PathRoot.Length != 0) hash ^= PathRoot.GetHashCode();
+      if (path_ != null) hash ^= Path.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (PathRoot.Length != 0) {
+        output.WriteRawTag(10);
+        output.WriteString(PathRoot);
+      }
+      if (path_ != null) {
+        output.WriteRawTag(26);
+        output.WriteMessage(Path);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int CalculateSize() {
+      int size = 0;
+      if (PathRoot.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(PathRoot);
+      }
+      if (path_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(Path);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(DecisionTreeResponse other) {
+      if (other == null) {
+        return;
+      }
+      if (other.PathRoot.Length != 0) {
+        PathRoot = other.PathRoot;
+      }
+      if (other.path_ != null) {
+        if (path_ == null) {
+          Path = new global::Google.Protobuf.WellKnownTypes.Struct();
+        }
+        Path.MergeFrom(other.Path);
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 10: {
+            PathRoot = input.ReadString();
+            break;
+          }
+          case 26: {
+            if (path_ == null) {
+              Path = new global::Google.Protobuf.WellKnownTypes.Struct();
+            }
+            input.ReadMessage(Path);
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  /// <summary>
+  /// Asks whether an identity may reach a resource under a policy; unset sub-messages are null.
+  /// </summary>
+  public sealed class IsRequest : pb::IMessage<IsRequest>, pb::IBufferMessage {
+    private static readonly pb::MessageParser<IsRequest> _parser = new pb::MessageParser<IsRequest>(() => new IsRequest());
+    private pb::UnknownFieldSet _unknownFields;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pb::MessageParser<IsRequest> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Quabeno.Authorizer.Authorizer.V1.AuthorizerReflection.Descriptor.MessageTypes[3]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    /// <summary>Constructor</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public IsRequest() {
+    }
+
+    /// <summary>Copy constructor</summary>
+    /// <param name="other">The message to copy from</param>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public IsRequest(IsRequest other) : this() {
+      policyContext_ = other.policyContext_ != null ? other.policyContext_.Clone() : null;
+      identityContext_ = other.identityContext_ != null ? other.identityContext_.Clone() : null;
+      resourceContext_ = other.resourceContext_ != null ? other.resourceContext_.Clone() : null;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    /// <summary>Clone and return this message.</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public IsRequest Clone() {
+      return new IsRequest(this);
+    }
+
+    /// <summary>Field number for the "policy_context" field.</summary>
+    public const int PolicyContextFieldNumber = 1;
+    private global::Quabeno.API.V1.PolicyContext policyContext_;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public global::Quabeno.API.V1.PolicyContext PolicyContext {
+      get { return policyContext_; }
+      set {
+        policyContext_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "identity_context" field.</summary>
+    public const int IdentityContextFieldNumber = 2;
+    private global::Quabeno.API.V1.IdentityContext identityContext_;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public global::Quabeno.API.V1.IdentityContext IdentityContext {
+      get { return identityContext_; }
+      set {
+        identityContext_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "resource_context" field.</summary>
+    public const int ResourceContextFieldNumber = 3;
+    private global::Google.Protobuf.WellKnownTypes.Struct resourceContext_;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public global::Google.Protobuf.WellKnownTypes.Struct ResourceContext {
+      get { return resourceContext_; }
+      set {
+        resourceContext_ = value;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override bool Equals(object other) {
+      return Equals(other as IsRequest);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool Equals(IsRequest other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (!object.Equals(PolicyContext, other.PolicyContext)) return false;
+      if (!object.Equals(IdentityContext, other.IdentityContext)) return false;
+      if (!object.Equals(ResourceContext, other.ResourceContext)) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (policyContext_ != null) hash ^= PolicyContext.GetHashCode();
+      if (identityContext_ != null) hash ^= IdentityContext.GetHashCode();
+      if (resourceContext_ != null) hash ^= ResourceContext.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (policyContext_ != null) {
+        output.WriteRawTag(10);
+        output.WriteMessage(PolicyContext);
+      }
+      if (identityContext_ != null) {
+        output.WriteRawTag(18);
+        output.WriteMessage(IdentityContext);
+      }
+      if (resourceContext_ != null) {
+        output.WriteRawTag(26);
+        output.WriteMessage(ResourceContext);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int CalculateSize() {
+      int size = 0;
+      if (policyContext_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(PolicyContext);
+      }
+      if (identityContext_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(IdentityContext);
+      }
+      if (resourceContext_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(ResourceContext);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(IsRequest other) {
+      if (other == null) {
+        return;
+      }
+      if (other.policyContext_ != null) {
+        if (policyContext_ == null) {
+          PolicyContext = new global::Quabeno.API.V1.PolicyContext();
+        }
+        PolicyContext.MergeFrom(other.PolicyContext);
+      }
+      if (other.identityContext_ != null) {
+        if (identityContext_ == null) {
+          IdentityContext = new global::Quabeno.API.V1.IdentityContext();
+        }
+        IdentityContext.MergeFrom(other.IdentityContext);
+      }
+      if (other.resourceContext_ != null) {
+        if (resourceContext_ == null) {
+          ResourceContext = new global::Google.Protobuf.WellKnownTypes.Struct();
+        }
+        ResourceContext.MergeFrom(other.ResourceContext);
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 10: {
+            if (policyContext_ == null) {
+              PolicyContext = new global::Quabeno.API.V1.PolicyContext();
+            }
+            input.ReadMessage(PolicyContext);
+            break;
+          }
+          case 18: {
+            if (identityContext_ == null) {
+              IdentityContext = new global::Quabeno.API.V1.IdentityContext();
+            }
+            input.ReadMessage(IdentityContext);
+            break;
+          }
+          case 26: {
+            if (resourceContext_ == null) {
+              ResourceContext = new global::Google.Protobuf.WellKnownTypes.Struct();
+            }
+            input.ReadMessage(ResourceContext);
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  /// <summary>
+  /// One named decision and its answer. The property is Decision_ because a member may not share
+  /// the class's name; its JSON name stays "decision".
+  /// </summary>
+  public sealed class Decision : pb::IMessage<Decision>, pb::IBufferMessage {
+    private static readonly pb::MessageParser<Decision> _parser = new pb::MessageParser<Decision>(() => new Decision());
+    private pb::UnknownFieldSet _unknownFields;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pb::MessageParser<Decision> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Quabeno.Authorizer.Authorizer.V1.AuthorizerReflection.Descriptor.MessageTypes[4]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    /// <summary>Constructor</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public Decision() {
+    }
+
+    /// <summary>Copy constructor</summary>
+    /// <param name="other">The message to copy from</param>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public Decision(Decision other) : this() {
+      decision_ = other.decision_;
+      is_ = other.is_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    /// <summary>Clone and return this message.</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public Decision Clone() {
+      return new Decision(this);
+    }
+
+    /// <summary>Field number for the "decision" field.</summary>
+    public const int Decision_FieldNumber = 1;
+    private string decision_ = "";
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public string Decision_ {
+      get { return decision_; }
+      set {
+        decision_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    /// <summary>Field number for the "is" field.</summary>
+    public const int IsFieldNumber = 2;
+    private bool is_;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool Is {
+      get { return is_; }
+      set {
+        is_ = value;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override bool Equals(object other) {
+      return Equals(other as Decision);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool Equals(Decision other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (Decision_ != other.Decision_) return false;
+      if (Is != other.Is) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (Decision_.Length != 0) hash ^= Decision_.GetHashCode();
+      if (Is != false) hash ^= Is.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (Decision_.Length != 0) {
+        output.WriteRawTag(10);
+        output.WriteString(Decision_);
+      }
+      if (Is != false) {
+        output.WriteRawTag(16);
+        output.WriteBool(Is);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int CalculateSize() {
+      int size = 0;
+      if (Decision_.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(Decision_);
+      }
+      if (Is != false) {
+        size += 1 + 1;
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(Decision other) {
+      if (other == null) {
+        return;
+      }
+      if (other.Decision_.Length != 0) {
+        Decision_ = other.Decision_;
+      }
+      if (other.Is != false) {
+        Is = other.Is;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 10: {
+            Decision_ = input.ReadString();
+            break;
+          }
+          case 16: {
+            Is = input.ReadBool();
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  /// <summary>
+  /// The answer to an IsRequest: one entry for each decision asked for.
+  /// </summary>
+  public sealed class IsResponse : pb::IMessage<IsResponse>, pb::IBufferMessage {
+    private static readonly pb::MessageParser<IsResponse> _parser = new pb::MessageParser<IsResponse>(() => new IsResponse());
+    private pb::UnknownFieldSet _unknownFields;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pb::MessageParser<IsResponse> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Quabeno.Authorizer.Authorizer.V1.AuthorizerReflection.Descriptor.MessageTypes[5]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    /// <summary>Constructor</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public IsResponse() {
+    }
+
+    /// <summary>Copy constructor</summary>
+    /// <param name="other">The message to copy from</param>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public IsResponse(IsResponse other) : this() {
+      decisions_ = other.decisions_.Clone();
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    /// <summary>Clone and return this message.</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public IsResponse Clone() {
+      return new IsResponse(this);
+    }
+
+    /// <summary>Field number for the "decisions" field.</summary>
+    public const int DecisionsFieldNumber = 1;
+    private static readonly pb::FieldCodec<global::Quabeno.Authorizer.Authorizer.V1.Decision> _repeated_decisions_codec
+        = pb::FieldCodec.ForMessage(10, global::Quabeno.Authorizer.Authorizer.V1.Decision.Parser);
+    private readonly pbc::RepeatedField<global::Quabeno.Authorizer.Authorizer.V1.Decision> decisions_ = new pbc::RepeatedField<global::Quabeno.Authorizer.Authorizer.V1.Decision>();
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public pbc::RepeatedField<global::Quabeno.Authorizer.Authorizer.V1.Decision> Decisions {
+      get { return decisions_; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override bool Equals(object other) {
+      return Equals(other as IsResponse);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool Equals(IsResponse other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if(!decisions_.Equals(other.decisions_)) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override int GetHashCode() {
+      int hash = 1;
+      hash ^= decisions_.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      decisions_.WriteTo(ref output, _repeated_decisions_codec);
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int CalculateSize() {
+      int size = 0;
+      size += decisions_.CalculateSize(_repeated_decisions_codec);
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(IsResponse other) {
+      if (other == null) {
+        return;
+      }
+      decisions_.Add(other.decisions_);
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 10: {
+            decisions_.AddEntriesFrom(ref input, _repeated_decisions_codec);
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  /// <summary>
+  /// What a query should report besides its results: metrics, instrumentation, a trace and its
+  /// summary.
+  /// </summary>
+  public sealed class QueryOptions : pb::IMessage<QueryOptions>, pb::IBufferMessage {
+    private static readonly pb::MessageParser<QueryOptions> _parser = new pb::MessageParser<QueryOptions>(() => new QueryOptions());
+    private pb::UnknownFieldSet _unknownFields;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pb::MessageParser<QueryOptions> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Quabeno.Authorizer.Authorizer.V1.AuthorizerReflection.Descriptor.MessageTypes[6]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    /// <summary>Constructor</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public QueryOptions() {
+    }
+
+    /// <summary>Copy constructor</summary>
+    /// <param name="other">The message to copy from</param>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public QueryOptions(QueryOptions other) : this() {
+      metrics_ = other.metrics_;
+      instrument_ = other.instrument_;
+      trace_ = other.trace_;
+      traceSummary_ = other.traceSummary_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    /// <summary>Clone and return this message.</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public QueryOptions Clone() {
+      return new QueryOptions(this);
+    }
+
+    /// <summary>Field number for the "metrics" field.</summary>
+    public const int MetricsFieldNumber = 1;
+    private bool metrics_;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool Metrics {
+      get { return metrics_; }
+      set {
+        metrics_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "instrument" field.</summary>
+    public const int InstrumentFieldNumber = 2;
+    private bool instrument_;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool Instrument {
+      get { return instrument_; }
+      set {
+        instrument_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "trace" field.</summary>
+    public const int TraceFieldNumber = 3;
+    private global::Quabeno.Authorizer.Authorizer.V1.TraceLevel trace_ = global::Quabeno.Authorizer.Authorizer.V1.TraceLevel.Unknown;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public global::Quabeno.Authorizer.Authorizer.V1.TraceLevel Trace {
+      get { return trace_; }
+      set {
+        trace_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "trace_summary" field.</summary>
+    public const int TraceSummaryFieldNumber = 4;
+    private bool traceSummary_;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool TraceSummary {
+      get { return traceSummary_; }
+      set {
+        traceSummary_ = value;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override bool Equals(object other) {
+      return Equals(other as QueryOptions);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool Equals(QueryOptions other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (Metrics != other.Metrics) return false;
+      if (Instrument != other.Instrument) return false;
+      if (Trace != other.Trace) return false;
+      if (TraceSummary != other.TraceSummary) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (Metrics != false) hash ^= Metrics.GetHashCode();
+      if (Instrument != false) hash ^= Instrument.GetHashCode();
+      if (Trace != global::Quabeno.Authorizer.Authorizer.V1.TraceLevel.Unknown) hash ^= Trace.GetHashCode();
+      if (TraceSummary != false) hash ^= TraceSummary.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (Metrics != false) {
+        output.WriteRawTag(8);
+        output.WriteBool(Metrics);
+      }
+      if (Instrument != false) {
+        output.WriteRawTag(16);
+        output.WriteBool(Instrument);
+      }
+      if (Trace != global::Quabeno.Authorizer.Authorizer.V1.TraceLevel.Unknown) {
+        output.WriteRawTag(24);
+        output.WriteEnum((int) Trace);
+      }
+      if (TraceSummary != false) {
+        output.WriteRawTag(32);
+        output.WriteBool(TraceSummary);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int CalculateSize() {
+      int size = 0;
+      if (Metrics != false) {
+        size += 1 + 1;
+      }
+      if (Instrument != false) {
+        size += 1 + 1;
+      }
+      if (Trace != global::Quabeno.Authorizer.Authorizer.V1.TraceLevel.Unknown) {
+        size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Trace);
+      }
+      if (TraceSummary != false) {
+        size += 1 + 1;
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(QueryOptions other) {
+      if (other == null) {
+        return;
+      }
+      if (other.Metrics != false) {
+        Metrics = other.Metrics;
+      }
+      if (other.Instrument != false) {
+        Instrument = other.Instrument;
+      }
+      if (other.Trace != global::Quabeno.Authorizer.Authorizer.V1.TraceLevel.Unknown) {
+        Trace = other.Trace;
+      }
+      if (other.TraceSummary != false) {
+        TraceSummary = other.TraceSummary;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 8: {
+            Metrics = input.ReadBool();
+            break;
+          }
+          case 16: {
+            Instrument = input.ReadBool();
+            break;
+          }
+          case 24: {
+            Trace = (global::Quabeno.Authorizer.Authorizer.V1.TraceLevel) input.ReadEnum();
+            break;
+          }
+          case 32: {
+            TraceSummary = input.ReadBool();
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
   #endregion Messages
 }
 
