@@ -10,7 +10,7 @@ namespace Quabeno.Tests {
 
   public class JobTests {
     // What a client does with a message: bytes out and back, JSON out and back.
-    internal static void AssertRoundTrips<T>(T message) where T : IMessage<T>, new() {
+    static void AssertRoundTrips<T>(T message) where T : IMessage<T>, new() {
       var parser = new MessageParser<T>(() => new T());
       Assert.Equal(message, parser.ParseFrom(message.ToByteArray()));
       Assert.Equal(message, JsonParser.Default.Parse<T>(JsonFormatter.Default.Format(message)));
