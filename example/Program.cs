@@ -37,7 +37,7 @@ try {
   Console.WriteLine($"{bytes.Length} bytes");
   Console.WriteLine(JsonFormatter.Default.Format(parsed));
   return 0;
-} catch (Exception e) when (e is InvalidJsonException || e is InvalidProtocolBufferException || e is FormatException) {
+} catch (Exception e) when (e is InvalidJsonException || e is InvalidProtocolBufferException) {
   Console.Error.WriteLine(e.Message);
   return 1;
 }
