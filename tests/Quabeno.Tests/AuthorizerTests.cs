@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Quabeno.Tests {
 
-  public class JobTests {
+  public class AuthorizerTests {
     // What a client does with a message: bytes out and back, JSON out and back.
     static void AssertRoundTrips<T>(T message) where T : IMessage<T>, new() {
       var parser = new MessageParser<T>(() => new T());
